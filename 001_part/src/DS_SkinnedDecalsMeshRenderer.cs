@@ -1,0 +1,5 @@
+using UnityEngine;
+using Edelweiss.DecalSystem;
+
+public class DS_SkinnedDecalsMeshRenderer : SkinnedDecalsMeshRenderer{
+}
