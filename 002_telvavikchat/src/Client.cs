@@ -131,7 +131,7 @@ namespace telvavik.chat
 		void SendPing(object state)
 		{
 			PingReq req = new PingReq();
-			SendMessage(MsgType.MT_PING, ref req);
+			SendMessage(MsgType.PING_REQ, ref req);
 		}
 
 		void OnConnectedCallback(ErrorCode errorCode)
@@ -159,7 +159,8 @@ namespace telvavik.chat
 
 		void OnIdleCallback()
 		{
-
+			if (idleDelegate_ != null)
+				idleDelegate_(this);
 		}
 
 		void OnSentCallback(int errorCode)

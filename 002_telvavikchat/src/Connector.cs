@@ -254,7 +254,7 @@ namespace telvavik.chat
         #region Private member functions
             private void OnConnectCallback(Object sender, SocketAsyncEventArgs e)
             {
-                ErrorCode errCode = ErrorCode.NO_ERROR;
+                ErrorCode errCode = ErrorCode.SUCCESS;
 
                 // Success is judged by socket_.Connected. On success the receive loop starts with
                 // one 1024-byte buffer that every later receive reuses. Resetting reconnectCount_
@@ -267,7 +267,8 @@ namespace telvavik.chat
                     recvArgs.Completed += OnRecvCallback;
 
                     reconnectCount_ = 0;
-                    socket_.ReceiveAsync(recvArgs);
+                    if (!socket_.ReceiveAsync(recvArgs))
+                        OnRecvCallback(this, recvArgs);
                 }
                 else
                 {
@@ -294,9 +295,9 @@ namespace telvavik.chat
 
             private void OnRecvCallback(Object sender, SocketAsyncEventArgs e)
             {
-                ErrorCode errCode = ErrorCode.NO_ERROR;
+                ErrorCode errCode = ErrorCode.SUCCESS;
                 // Zero bytes means the peer closed the connection or the receive failed. The close
-                // delegate gets NO_ERROR in either case. Zeroing lastRecvTime_ stops idle reports.
+                // delegate gets SUCCESS in either case. Zeroing lastRecvTime_ stops idle reports.
                 if (0 >= e.BytesTransferred)
                 {
                     Interlocked.Exchange(ref lastRecvTime_, 0);
@@ -336,9 +337,10 @@ namespace telvavik.chat
                             chatDispatcher_.DoDispatch(packet);
                         }
 
-                        // Reuses the same event args, so the loop continues on this callback.
-                        if (socket_.Connected)
-                            socket_.ReceiveAsync(e);
+                        // Reuses the same event args, so the loop continues on this callback; a
+                        // receive that completed at once raises no event, so it is handled here.
+                        if (socket_.Connected && !socket_.ReceiveAsync(e))
+                            OnRecvCallback(this, e);
                     }
                 }
             }
