@@ -47,11 +47,19 @@ public class LoopbackServer : IDisposable
 	public BasePacket ReadPacket()
 	{
 		byte[] header = new byte[4];
-		if (Peer.Receive(header, 4, SocketFlags.WaitAll) < 4)
+		if (!ReadAll(header))
 			return null;
 		byte[] body = new byte[BinaryPrimitives.ReadInt32BigEndian(header)];
-		Peer.Receive(body, body.Length, SocketFlags.WaitAll);
+		ReadAll(body);
 		return (BasePacket)Serializer.Deserialize(new MemoryStream(body), new BasePacket(), typeof(BasePacket));
+	}
+
+	bool ReadAll(byte[] buffer)
+	{
+		for (int got = 0, n; got < buffer.Length; got += n)
+			if ((n = Peer.Receive(buffer, got, buffer.Length - got, SocketFlags.None)) == 0)
+				return false;
+		return true;
 	}
 
 	public void Dispose()

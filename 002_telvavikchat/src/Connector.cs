@@ -176,8 +176,9 @@ namespace telvavik.chat
 	            sae.RemoteEndPoint = serverEndPoint_;
 	            sae.Completed += OnConnectCallback;
 	            // True only means the connect was issued; the outcome arrives in
-	            // OnConnectCallback.
-	            socket_.ConnectAsync(sae);
+	            // OnConnectCallback, called here when the connect completed at once.
+	            if (!socket_.ConnectAsync(sae))
+	                OnConnectCallback(this, sae);
 	            return true;
             }
 
