@@ -46,20 +46,13 @@ public class LoopbackServer : IDisposable
 	// The next frame's BasePacket, or null when the client closed the connection.
 	public BasePacket ReadPacket()
 	{
+		NetworkStream stream = new NetworkStream(Peer);
 		byte[] header = new byte[4];
-		if (!ReadAll(header))
+		if (stream.ReadAtLeast(header, 4, false) < 4)
 			return null;
 		byte[] body = new byte[BinaryPrimitives.ReadInt32BigEndian(header)];
-		ReadAll(body);
+		stream.ReadAtLeast(body, body.Length, false);
 		return (BasePacket)Serializer.Deserialize(new MemoryStream(body), new BasePacket(), typeof(BasePacket));
-	}
-
-	bool ReadAll(byte[] buffer)
-	{
-		for (int got = 0, n; got < buffer.Length; got += n)
-			if ((n = Peer.Receive(buffer, got, buffer.Length - got, SocketFlags.None)) == 0)
-				return false;
-		return true;
 	}
 
 	public void Dispose()
