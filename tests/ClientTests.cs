@@ -144,11 +144,15 @@ public class ClientTests
 	{
 		using (LoopbackServer server = new LoopbackServer())
 		{
-			Client client = Connected(server);
+			Client client = Connected(server, 1);
 			server.Peer.Close();
 			Assert.Equal("disconnected", Next());
 			server.Accept();
 			Assert.Equal("connected SUCCESS", Next());
+			// one idle timer after the reconnect, so one idle a 10-second tick
+			Assert.Equal("idle", Next(12000));
+			string e;
+			Assert.False(events_.TryTake(out e, 7000), e);
 			client.Close();
 		}
 	}
@@ -171,8 +175,13 @@ public class ClientTests
 		using (LoopbackServer server = new LoopbackServer())
 		{
 			Client client = Connected(server);
+			server.Peer.Send(Frame("last"));
+			Assert.Equal("ntf last", Next());
 			client.Close();
 			Assert.Equal("connector closed", Next());
+			// the aborted receive dispatches nothing again
+			string e;
+			Assert.False(events_.TryTake(out e, 500), e);
 			Assert.Null(server.ReadPacket());
 		}
 	}

@@ -144,8 +144,10 @@ namespace telvavik.chat
                 isStart_ = true;
 
 	            // Seeding the receive time makes the idle interval count from Start; the timer
-	            // fires at once and then every 10 seconds.
+	            // fires at once and then every 10 seconds. A restart replaces the old timer.
 	            Interlocked.Exchange(ref lastRecvTime_, DateTime.UtcNow.Ticks);
+	            if (idleTimer_ != null)
+	                idleTimer_.Dispose();
             	idleTimer_ = new Timer(OnIdle, null, 0, 10000);
 
 	            if (serverAddr_ != null) {
@@ -297,9 +299,10 @@ namespace telvavik.chat
             private void OnRecvCallback(Object sender, SocketAsyncEventArgs e)
             {
                 ErrorCode errCode = ErrorCode.SUCCESS;
-                // Zero bytes means the peer closed the connection or the receive failed. The close
-                // delegate gets SUCCESS in either case. Zeroing lastRecvTime_ stops idle reports.
-                if (0 >= e.BytesTransferred)
+                // Zero bytes means the peer closed the connection; a socket error means the receive
+                // failed or was aborted by Stop, and its byte count is stale. The close delegate gets
+                // SUCCESS in either case. Zeroing lastRecvTime_ stops idle reports.
+                if (0 >= e.BytesTransferred || e.SocketError != SocketError.Success)
                 {
                     Interlocked.Exchange(ref lastRecvTime_, 0);
 
