@@ -1,3 +1,5 @@
+using System;
+using System.Buffers.Binary;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Net;
@@ -80,6 +82,23 @@ public class ClientTests
 	}
 
 	[Fact]
+	public void ALargeMessageTakesMemoryOnlyAsItsBytesArrive()
+	{
+		using (LoopbackServer server = new LoopbackServer())
+		{
+			Client client = Connected(server);
+			long before = GC.GetTotalAllocatedBytes(true);
+			// a 256 MB message of which the first 1000 bytes have come
+			byte[] start = new byte[4 + 1000];
+			BinaryPrimitives.WriteInt32BigEndian(start, 256 << 20);
+			server.Peer.Send(start);
+			Thread.Sleep(500);
+			Assert.True(GC.GetTotalAllocatedBytes(true) - before < 16 << 20);
+			client.Close();
+		}
+	}
+
+	[Fact]
 	public void NothingListeningGivesFailThenReconnects()
 	{
 		TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
@@ -145,10 +164,16 @@ public class ClientTests
 		using (LoopbackServer server = new LoopbackServer())
 		{
 			Client client = Connected(server, 1);
+			// the connection drops two bytes into a frame
+			server.Peer.Send(Frame("x"), 0, 2, SocketFlags.None);
+			Thread.Sleep(100);
 			server.Peer.Close();
 			Assert.Equal("disconnected", Next());
 			server.Accept();
 			Assert.Equal("connected SUCCESS", Next());
+			// the new connection's frames read from their own first byte
+			server.Peer.Send(Frame("x"));
+			Assert.Equal("ntf x", Next());
 			// one idle timer after the reconnect, so one idle a 10-second tick
 			Assert.Equal("idle", Next(12000));
 			string e;

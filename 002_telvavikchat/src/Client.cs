@@ -84,10 +84,13 @@ namespace telvavik.chat
 		{
 			connected_ = false;
 
-			if (pingTimer_ != null)
+			lock (pingTimerLock_)
 			{
-				pingTimer_.Dispose();
-				pingTimer_ = null;
+				if (pingTimer_ != null)
+				{
+					pingTimer_.Dispose();
+					pingTimer_ = null;
+				}
 			}
 
 			connector_.Stop();
@@ -111,10 +114,13 @@ namespace telvavik.chat
 			// active ping
 			if (pingIntervalSec_ > 0)
 			{
-				if (pingTimer_ == null)
-					pingTimer_ = new Timer(new TimerCallback(SendPing), null, pingIntervalSec_ * 1000, Timeout.Infinite);
-				else
-					pingTimer_.Change(pingIntervalSec_ * 1000, Timeout.Infinite);
+				lock (pingTimerLock_)
+				{
+					if (pingTimer_ == null)
+						pingTimer_ = new Timer(new TimerCallback(SendPing), null, pingIntervalSec_ * 1000, Timeout.Infinite);
+					else
+						pingTimer_.Change(pingIntervalSec_ * 1000, Timeout.Infinite);
+				}
 			}
 
 			return true;
@@ -150,10 +156,13 @@ namespace telvavik.chat
 			if (disconnectedDelegate_ != null)
 				disconnectedDelegate_(this, errorCode);
 
-			if (pingTimer_ != null)
+			lock (pingTimerLock_)
 			{
-				pingTimer_.Dispose();
-				pingTimer_ = null;
+				if (pingTimer_ != null)
+				{
+					pingTimer_.Dispose();
+					pingTimer_ = null;
+				}
 			}
 		}
 
@@ -210,6 +219,8 @@ namespace telvavik.chat
 		LogDelegate logDelegate_ = null;
 
 		Timer pingTimer_ = null;
+		// guards pingTimer_, which the network, timer and user threads all touch
+		object pingTimerLock_ = new object();
 		int pingIntervalSec_ = 30;
 	}
 }

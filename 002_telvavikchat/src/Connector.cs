@@ -114,6 +114,8 @@ namespace telvavik.chat
             {
                 serverEndPoint_ = endPoint;
                 serverAddr_ = null;
+                if (socket_ != null)
+                    socket_.Close();
                 socket_ = new Socket(serverEndPoint_.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
                 idleTime_ = idleTime;
             }
@@ -159,17 +161,21 @@ namespace telvavik.chat
 	                }
 	                catch (System.Exception) {
 	                    IPAddress[] addrList = Dns.GetHostAddresses(serverAddr_);
+	                    if (addrList.Length == 0)
+	                        throw new SocketException((int)SocketError.HostNotFound);
 	                    IPAddress addr = addrList[0];
                 	serverEndPoint_ = new IPEndPoint(addr, serverPort_);
 	                }
 
-                    // A still-connected socket is shut down before it is replaced, so a restart
-                    // does not keep two connections open.
+                    // The old socket is closed before it is replaced, a still-connected one shut
+                    // down first, so a restart keeps neither two connections nor a stale handle open.
                     if (socket_ != null && socket_.Connected)
                     {
                         socket_.Shutdown(SocketShutdown.Both);
                         socket_.Close();
                     }
+                    else if (socket_ != null)
+                        socket_.Close();
 
                     socket_ = new Socket(serverEndPoint_.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
 	            }
@@ -260,9 +266,9 @@ namespace telvavik.chat
                 ErrorCode errCode = ErrorCode.SUCCESS;
 
                 // Success is judged by socket_.Connected. On success the receive loop starts with
-                // one 1024-byte buffer that every later receive reuses. Resetting reconnectCount_
-                // makes the next failure start again at backoff node 1. The connected delegate is
-                // called in both cases.
+                // one 1024-byte buffer that every later receive reuses, and a partial frame of an
+                // earlier connection is dropped. Resetting reconnectCount_ makes the next failure
+                // start again at backoff node 1. The connected delegate is called in both cases.
                 if (socket_.Connected)
                 {
                     SocketAsyncEventArgs recvArgs = new SocketAsyncEventArgs();
@@ -270,6 +276,7 @@ namespace telvavik.chat
                     recvArgs.Completed += OnRecvCallback;
 
                     reconnectCount_ = 0;
+                    prevMessageBuffer_ = null;
                     if (!socket_.ReceiveAsync(recvArgs))
                         OnRecvCallback(this, recvArgs);
                 }
@@ -448,7 +455,15 @@ namespace telvavik.chat
                     Initialize(serverEndPoint_, idleTime_);
 	            }
 
-                Start();
+                // A failed resolution throws from Start; the next attempt resolves again.
+                try
+                {
+                    Start();
+                }
+                catch (SocketException)
+                {
+                    StartReconnectTimer();
+                }
             }
 
         #endregion

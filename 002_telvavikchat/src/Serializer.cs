@@ -82,11 +82,15 @@ namespace telvavik.chat
 
 					if (notCompletedMessage.body_ == null)
 					{
-						notCompletedMessage.body_ = new byte[messageLen];
+						notCompletedMessage.body_ = new byte[0];
 						notCompletedMessage.bodyWritePos_ = 0;
 					}
 
-					int remainBodyBytes = notCompletedMessage.body_.Length - notCompletedMessage.bodyWritePos_;
+					int remainBodyBytes = messageLen - notCompletedMessage.bodyWritePos_;
+					// body_ grows with the bytes that arrive, doubling up to messageLen, so a header alone allocates nothing
+					int neededBytes = notCompletedMessage.bodyWritePos_ + Math.Min(remainReadBytes, remainBodyBytes);
+					if (notCompletedMessage.body_.Length < neededBytes)
+						Array.Resize(ref notCompletedMessage.body_, Math.Min(messageLen, Math.Max(neededBytes, notCompletedMessage.body_.Length * 2)));
 					if (remainReadBytes < remainBodyBytes)
 					{
 						// incomplete body, copy body_
