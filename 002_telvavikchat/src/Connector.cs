@@ -169,13 +169,12 @@ namespace telvavik.chat
 
                     // The old socket is closed before it is replaced, a still-connected one shut
                     // down first, so a restart keeps neither two connections nor a stale handle open.
-                    if (socket_ != null && socket_.Connected)
+                    if (socket_ != null)
                     {
-                        socket_.Shutdown(SocketShutdown.Both);
+                        if (socket_.Connected)
+                            socket_.Shutdown(SocketShutdown.Both);
                         socket_.Close();
                     }
-                    else if (socket_ != null)
-                        socket_.Close();
 
                     socket_ = new Socket(serverEndPoint_.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
 	            }
