@@ -1,5 +1,5 @@
 /*
- * Stand-in for the engine's UnityEngine namespace, which hosts 001_part and is not rebuilt here:
+ * Stand-in for the engine's UnityEngine namespace, which hosts DecalScripts and is not rebuilt here:
  * only the types and members that the decal scripts and their example call.
  */
 namespace UnityEngine
