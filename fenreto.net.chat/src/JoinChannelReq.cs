@@ -34,7 +34,7 @@ namespace fenreto.net.chat {
       // Setting true on an absent code stores the getter's default, so gameCodeSpecified = true
       // leaves gameCode present as "". Setting false clears it, and a value matching the current
       // state changes nothing.
-      set { if (value == (this._gameCode == null)) _gameCode = value ? this.gameCode : (string)null; }
+      set { if (value == (this._gameCode == null)) _gameCode = value ? this.gameCode : null; }
     }
     
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"channelName", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -48,7 +48,7 @@ namespace fenreto.net.chat {
     public bool channelNameSpecified
     {
       get { return this._channelName != null; }
-      set { if (value == (this._channelName == null)) _channelName = value ? this.channelName : (string)null; }
+      set { if (value == (this._channelName == null)) _channelName = value ? this.channelName : null; }
     }
     
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"channelNo", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

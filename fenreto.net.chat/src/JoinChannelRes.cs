@@ -51,7 +51,7 @@ namespace fenreto.net.chat {
     public bool channelNameSpecified
     {
       get { return this._channelName != null; }
-      set { if (value == (this._channelName == null)) _channelName = value ? this.channelName : (string)null; }
+      set { if (value == (this._channelName == null)) _channelName = value ? this.channelName : null; }
     }
     
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"channelNo", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -31,7 +31,7 @@ namespace fenreto.net.chat {
     public bool gameCodeSpecified
     {
       get { return this._gameCode != null; }
-      set { if (value == (this._gameCode == null)) _gameCode = value ? this.gameCode : (string)null; }
+      set { if (value == (this._gameCode == null)) _gameCode = value ? this.gameCode : null; }
     }
     
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"channelName", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -47,7 +47,7 @@ namespace fenreto.net.chat {
       get { return this._channelName != null; }
       // With channelName unset, channelNameSpecified = true stores "" so that an empty string is
       // then sent, and false afterwards sets it back to null.
-      set { if (value == (this._channelName == null)) _channelName = value ? this.channelName : (string)null; }
+      set { if (value == (this._channelName == null)) _channelName = value ? this.channelName : null; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -46,7 +46,7 @@ namespace fenreto.net.chat
 		public bool channelNameSpecified
 		{
 			get { return this._channelName != null; }
-			set { if (value == (this._channelName == null)) _channelName = value ? this.channelName : (string)null; }
+			set { if (value == (this._channelName == null)) _channelName = value ? this.channelName : null; }
 		}
 		/// <summary>
 		/// Unrecognized fields read from the wire are kept here so they can be written back out.

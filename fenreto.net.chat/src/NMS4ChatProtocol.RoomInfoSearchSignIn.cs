@@ -83,7 +83,7 @@ namespace fenreto.net.chat
         // For string fields the same toggle rule applies: turning presence on for a null name
         // stores the empty string that the getter returns.
         if (value == (_roomName == null))
-          _roomName = value ? this.roomName : (string)null;
+          _roomName = value ? this.roomName : null;
       }
     }
 
@@ -102,7 +102,7 @@ namespace fenreto.net.chat
       set 
       {
         if (value == (_masterUserId == null))
-          _masterUserId = value ? this.masterUserId : (string)null;
+          _masterUserId = value ? this.masterUserId : null;
       }
     }
 
@@ -171,7 +171,7 @@ namespace fenreto.net.chat
       set 
       {
         if (value == (_extraData == null))
-          _extraData = value ? this.extraData : (string)null;
+          _extraData = value ? this.extraData : null;
       }
     }
 
@@ -424,7 +424,7 @@ namespace fenreto.net.chat
       set 
       {
         if (value == (_target == null))
-          _target = value ? this.target : (string)null;
+          _target = value ? this.target : null;
       }
     }
 
@@ -543,7 +543,7 @@ namespace fenreto.net.chat
       set 
       {
         if (value == (_gameToken == null))
-          _gameToken = value ? this.gameToken : (string)null;
+          _gameToken = value ? this.gameToken : null;
       }
     }
 

@@ -404,7 +404,7 @@ namespace fenreto.net.chat {
       // An absent firstIndex reads as -1. Setting firstIndexSpecified true while absent stores -1,
       // which TwosComplement writes as a ten-byte varint because negative 64-bit values use the
       // full width.
-      get { return _firstIndex ?? (long)-1; }
+      get { return _firstIndex ?? -1; }
       set { _firstIndex = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -419,7 +419,7 @@ namespace fenreto.net.chat {
     public int count {
       // An absent count reads as 10, so a request that omits field 3 and one that sends 10 look
       // the same through this getter.
-      get { return _count ?? (int)10; }
+      get { return _count ?? 10; }
       set { _count = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
