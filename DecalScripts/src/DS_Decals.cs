@@ -3,7 +3,6 @@ using Edelweiss.DecalSystem;
 
 public class DS_Decals : Decals{
 	protected override DecalsMeshRenderer AddDecalsMeshRendererComponentToGameObject(GameObject a_GameObject){
-		DecalsMeshRenderer late=a_GameObject.AddComponent<DS_DecalsMeshRenderer>();
-		return late;
+		return a_GameObject.AddComponent<DS_DecalsMeshRenderer>();
 	}
 }
