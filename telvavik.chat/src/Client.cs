@@ -9,13 +9,13 @@ namespace telvavik.chat
 {
 	public class Client
 	{
-		public delegate void LogDelegate(Client connector, string logMessage, LogLevel logLevel);
+		public delegate void LogDelegate(Client client, string logMessage, LogLevel logLevel);
 		public enum LogLevel { LvDebug = 0, LvError = 1, LvInfo = 2 }
 
-		public delegate void ConnectedDelegate(Client connector, ErrorCode errorCode);
-		public delegate void SentDelegate(Client connector, int errorCode);
-		public delegate void DisconnectedDelegate(Client connector, ErrorCode errorCode);
-		public delegate void IdleDelegate(Client connector);
+		public delegate void ConnectedDelegate(Client client, ErrorCode errorCode);
+		public delegate void SentDelegate(Client client, int errorCode);
+		public delegate void DisconnectedDelegate(Client client, ErrorCode errorCode);
+		public delegate void IdleDelegate(Client client);
 
 		public Client()
 		{
