@@ -107,7 +107,7 @@ namespace telvavik.chat
 			packet.payload = Serialize_Proto(msg, new NMS4ChatProtocolSerializer());
 			msg = default(T);
 
-			ErrorCode error = 0;
+			ErrorCode error = ErrorCode.SUCCESS;
 			if (connector_.SendMessage(packet, ref error) == false)
 				return false;
 
