@@ -126,10 +126,10 @@ namespace telvavik.chat
 			return true;
 		}
 
-		public static T Deserialize<T> (byte[] v) where T : new() 
+		public static T Deserialize<T> (byte[] payload) where T : new() 
 		{
 			T msg = default( T ) != null ? default(T) : new T();
-			Deserialize_Proto<T>( ref msg, v, new NMS4ChatProtocolSerializer() );
+			Deserialize_Proto<T>( ref msg, payload, new NMS4ChatProtocolSerializer() );
 
 			return msg;
 		}
@@ -179,10 +179,10 @@ namespace telvavik.chat
 		}
 
 		// Protocol serialize&deserialize
-		static void Deserialize_Proto<T>(ref T t, byte[] v, object serializer)
+		static void Deserialize_Proto<T>(ref T t, byte[] payload, object serializer)
 		{
 		    MemoryStream s = new MemoryStream();
-		    s.Write(v, 0, v.Length);
+		    s.Write(payload, 0, payload.Length);
 		    s.Position = 0;
 
 			Type type = serializer.GetType();
